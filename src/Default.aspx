@@ -1,0 +1,1 @@
+<%@ Page Language="C#" MasterPageFile="~/Site.Master" CodeBehind="Default.aspx.cs" Inherits="EpPlustesting._Default" %>
