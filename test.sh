@@ -11,7 +11,7 @@ for page in / /Default.aspx; do
     curl -s -D $tmp/head -o $tmp/file.xlsx $site$page
     check "$page sends file.xlsx" 'grep -qi "attachment; filename=file.xlsx" $tmp/head &&
         grep -qi "type: application/vnd.openxmlformats-officedocument.spreadsheetml.sheet" $tmp/head &&
-        unzip -p $tmp/file.xlsx | grep -q "name=\"Daily Prod\".*<t>Date</t>.*<t>Output</t>"'
+        unzip -p $tmp/file.xlsx | tr -d "\n" | grep -q "name=\"Daily Prod\".*<t>Date</t>.*<t>Output</t>"'
 done
 check "the template is unchanged" '[ "$(md5sum < src/Template/Temp.xlsx)" = "$template" ]'
 check "/About.aspx renders the master" 'curl -s $site/About.aspx | tr -d "\n" | grep -q "href=\"./\">Home</a>.*href=\"About.aspx\">About</a>.*Daily Prod"'
