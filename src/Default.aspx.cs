@@ -11,12 +11,12 @@ namespace EpPlustesting
         protected void Page_Load(object sender, EventArgs e)
         {
 
-            var newFile = new FileInfo(Server.MapPath("~/Template/Temp.xlsx"));
+            var templateFile = new FileInfo(Server.MapPath("~/Template/Temp.xlsx"));
             ExcelWorksheet ws;
 
             // The true flag opens the template as a template, so the file on disk is never
             // modified.
-            using (var excelPackage = new ExcelPackage(newFile, true))
+            using (var excelPackage = new ExcelPackage(templateFile, true))
             {
                 ws = excelPackage.Workbook.Worksheets["Daily Prod"];
                 // Clearing discards buffered page markup so only workbook bytes reach the browser.
